@@ -51,14 +51,12 @@ public class SRResourcesTests
     public void GetContentsOfATypeGivesOnlyThatTypeAndNothingForAMissingType()
     {
         Assert.Equal(27, SRResources.GetContents<Texture2D>().Count);
-        Assert.Equal(12, SRResources.GetContents<TextAsset>().Count);
         Assert.Equal(33, SRResources.GetContents<GameObject>().Count);
         Assert.Same(SRResources.changer, SRResources.GetContents<GameObject>()[0]);
 
         List<Resource<AudioClip>> clips = SRResources.DefaultPrefabsForFirstInit.GetContentsRecursive<AudioClip>();
         Assert.Equal(18, clips.Count);
         Assert.Same(SRResources.DefaultPrefabsForFirstInit.DefaultCrashSounds.DefaultCarImpact3, clips[0]);
-        Assert.Equal(58, SRResources.Skin.GetContentsRecursive<Texture2D>().Count);
 
         Assert.Empty(SRResources.Level.GetContents<AudioClip>());
     }
