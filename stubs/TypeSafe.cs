@@ -45,12 +45,17 @@ namespace TypeSafe
             return _asset;
         }
 
+        /// <summary>
+        /// Lets go of the asset, so the next Load loads it again. A single asset is freed at once;
+        /// a GameObject, which the engine refuses to unload, is only let go of.
+        /// </summary>
         public void Unload()
         {
             if (_asset == null)
                 return;
 
-            Resources.UnloadAsset(_asset);
+            if (!(_asset is GameObject))
+                Resources.UnloadAsset(_asset);
             _asset = null;
         }
     }

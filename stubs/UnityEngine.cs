@@ -26,8 +26,13 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// A placeholder holds no memory, so there is nothing to free here.
+        /// A placeholder holds no memory, so there is nothing to free here. As in the engine, a
+        /// GameObject such as a prefab is refused: only single assets can be unloaded this way.
         /// </summary>
-        public static void UnloadAsset(Object assetToUnload) {}
+        public static void UnloadAsset(Object assetToUnload)
+        {
+            if (assetToUnload is GameObject)
+                throw new System.ArgumentException("UnloadAsset cannot unload a GameObject: " + assetToUnload.name);
+        }
     }
 }

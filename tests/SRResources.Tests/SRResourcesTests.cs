@@ -83,5 +83,9 @@ public class SRResourcesTests
 
         Assert.NotSame(own, SRResources.CarTex.car3_Paint5.Load());
         Assert.Same(inSubfolder, SRResources.CarTex.Materials.car5_Paint1.Load());
+
+        GameObject prefab = SRResources.Level.Level1.Load();
+        SRResources.Level.UnloadAll();
+        Assert.NotSame(prefab, SRResources.Level.Level1.Load());
     }
 }
